@@ -129,6 +129,7 @@ public class GameUiControll : MonoBehaviour {
 				TopPanelControll();
 				gameOverActivate();
 				bestDist();
+				marryChrismasShow();
 			}
 			soundManger();
 			if(Input.GetKeyDown(KeyCode.Escape))
@@ -139,13 +140,14 @@ public class GameUiControll : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Once the run passes the threshold, the next one is placed 400 to 699 m ahead; e.g. at 250 m
-	/// with a roll of 500, the next threshold is 750.
+	/// Once the run passes the threshold, the banner shows and the next threshold is placed 400 to
+	/// 699 m ahead; e.g. at 250 m with a roll of 500, the next threshold is 750.
 	/// </summary>
 	void marryChrismasShow()
 	{
 		if(chrisDistTarget <= GameAttribute.instance.distance)
 		{
+			StartCoroutine(ChrismasTextShow());
 			int nextDist = (int)Random.Range(400,700);
 			chrisDistTarget = nextDist+(int)GameAttribute.instance.distance;
 		}

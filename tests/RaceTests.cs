@@ -27,6 +27,8 @@ public class RaceTests : Play
 		Assert.Equal(25f, GameAttribute.instance.minSpeed);
 		Assert.Equal(new Vector3(0, 2, 5), Get("Rider(Clone)").transform.position);
 		Assert.Equal(3000, carController.instance.backL.motorTorque);
+		Do("click MainController Button", "frames 1");
+		Assert.Equal(2, Engine.Objects.Count(g => g.name == "Rider(Clone)"));
 	}
 
 	[Fact]

@@ -18,7 +18,7 @@ namespace UnityEngine
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
 		static readonly List<AsyncOperation> asyncLoads = new List<AsyncOperation>();
-		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+		static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
 		static string pendingScene;
 		internal static int frame;
 		internal static double time;
@@ -176,12 +176,12 @@ namespace UnityEngine
 
 		internal static MethodInfo Method(Type type, string name, int args)
 		{
-			if (!methods.TryGetValue((type, name), out var m))
+			if (!methods.TryGetValue((type, name, args), out var m))
 			{
 				for (var t = type; m == null && t != null && t != typeof(Component); t = t.BaseType)
 					m = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
 						.FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args);
-				methods[(type, name)] = m;
+				methods[(type, name, args)] = m;
 			}
 			return m;
 		}

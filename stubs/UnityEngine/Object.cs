@@ -79,15 +79,11 @@ namespace UnityEngine
 			else if (obj is Component c)
 				c.gameObject.components.Remove(c);
 		}
-
-		public override string ToString() => name;
 	}
 
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> components = new List<Component>();
-
-		public GameObject() : this("New Game Object") { }
 
 		/// <summary>Naming RectTransform among the types gives a UI object, as in Unity.</summary>
 		public GameObject(string name, params Type[] types)

@@ -7,7 +7,6 @@ namespace UnityEngine.SocialPlatforms
 {
 	public interface IUserProfile
 	{
-		string id { get; }
 		string userName { get; }
 	}
 
@@ -49,7 +48,6 @@ namespace UnityEngine
 
 		class Nobody : ISocialPlatform, ILocalUser
 		{
-			public string id => "";
 			public string userName => "";
 			public bool authenticated => false;
 			public ILocalUser localUser => this;

@@ -6,10 +6,9 @@ using UnityEngine;
 
 public class iTween : MonoBehaviour
 {
-	public enum EaseType { linear, easeInOutCubic }
+	public enum EaseType { easeInOutCubic }
 
 	float from, to, duration, elapsed;
-	EaseType easetype;
 	string onupdate;
 
 	/// <summary>Pairs of name and value.</summary>
@@ -49,15 +48,14 @@ public class iTween : MonoBehaviour
 			Destroy(tween);
 	}
 
-	/// <summary>Sends each value from "from" to "to", moving at "speed" a second with the
-	/// "easetype" easing, to the "onupdate" method every frame until it arrives.</summary>
+	/// <summary>Sends each value from "from" to "to", moving at "speed" a second with the one
+	/// easing there is, easeInOutCubic, to the "onupdate" method every frame until it arrives.</summary>
 	public static void ValueTo(GameObject target, Hashtable args)
 	{
 		var tween = target.AddComponent<iTween>();
 		tween.from = (float)args["from"];
 		tween.to = (float)args["to"];
 		tween.duration = System.Math.Abs(tween.to - tween.from) / (float)args["speed"];
-		tween.easetype = (EaseType)args["easetype"];
 		tween.onupdate = (string)args["onupdate"];
 	}
 
@@ -65,8 +63,7 @@ public class iTween : MonoBehaviour
 	{
 		elapsed += Time.deltaTime;
 		float t = duration > 0 ? Mathf.Clamp01(elapsed / duration) : 1;
-		if (easetype == EaseType.easeInOutCubic)
-			t = t < 0.5f ? 4 * t * t * t : 1 - (2 - 2 * t) * (2 - 2 * t) * (2 - 2 * t) / 2;
+		t = t < 0.5f ? 4 * t * t * t : 1 - (2 - 2 * t) * (2 - 2 * t) * (2 - 2 * t) / 2;
 		gameObject.SendMessage(onupdate, from + (to - from) * t);
 		if (elapsed >= duration)
 			Destroy(this);

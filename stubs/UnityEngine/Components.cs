@@ -26,14 +26,11 @@ namespace UnityEngine
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) => Console.WriteLine("[sound] " + clip.name);
 	}
 
-	public class AnimationClip : Object
-	{
-		public float length { get; set; } = 1;
-	}
+	/// <summary>Each clip lasts one second at speed 1.</summary>
+	public class AnimationClip : Object { }
 
 	public class AnimationState
 	{
-		internal AnimationClip clip;
 		internal bool playing;
 
 		public float speed { get; set; } = 1;
@@ -48,7 +45,7 @@ namespace UnityEngine
 
 		public AnimationState this[string name] => states[name];
 
-		public void AddClip(AnimationClip clip, string newName) => states[newName] = new AnimationState { clip = clip };
+		public void AddClip(AnimationClip clip, string newName) => states[newName] = new AnimationState();
 
 		public bool IsPlaying(string name) => states.TryGetValue(name, out var s) && s.playing;
 
@@ -68,7 +65,7 @@ namespace UnityEngine
 		internal override Component Copy()
 		{
 			var copy = (Animation)base.Copy();
-			copy.states = states.ToDictionary(p => p.Key, p => new AnimationState { clip = p.Value.clip, speed = p.Value.speed });
+			copy.states = states.ToDictionary(p => p.Key, p => new AnimationState { speed = p.Value.speed });
 			return copy;
 		}
 
@@ -76,7 +73,7 @@ namespace UnityEngine
 		{
 			foreach (var s in states.Values.Where(s => s.playing))
 			{
-				s.normalizedTime += deltaTime * s.speed / s.clip.length;
+				s.normalizedTime += deltaTime * s.speed;
 				if (s.normalizedTime >= 1 || s.normalizedTime < 0)
 					Stop(s);
 			}

@@ -16,7 +16,7 @@ namespace UnityEngine
 		public static float deltaTime => Engine.FrameTime * timeScale;
 	}
 
-	public enum KeyCode { None, Escape }
+	public enum KeyCode { Escape }
 
 	/// <summary>The host feeds the input; a press or a key counts as down for the next frame only.</summary>
 	public static class Input
@@ -163,7 +163,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isDone => task.IsCompleted;
 		public string error { get { Wait(); return failure; } }
 		public string data { get { Wait(); return Encoding.UTF8.GetString(body); } }
 

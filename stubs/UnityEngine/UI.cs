@@ -28,13 +28,11 @@ namespace UnityEngine.UI
 		public bool interactable { get; set; } = true;
 	}
 
-	/// <summary>The value stays within minValue..maxValue, 0..1 unless set.</summary>
+	/// <summary>The value stays within 0..1.</summary>
 	public class Slider : Component
 	{
 		float current;
 
-		public float minValue { get; set; }
-		public float maxValue { get; set; } = 1;
-		public float value { get => current; set => current = value < minValue ? minValue : value > maxValue ? maxValue : value; }
+		public float value { get => current; set => current = Mathf.Clamp01(value); }
 	}
 }

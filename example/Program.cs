@@ -91,7 +91,10 @@ public static class Commands
 
 	static float Number(string s) => float.Parse(s, CultureInfo.InvariantCulture);
 
-	/// <summary>Each active object that is drawn: screens, widgets, text and models, with their state.</summary>
+	static string Format(float f) => f.ToString("0.###", CultureInfo.InvariantCulture);
+
+	/// <summary>Each active object that is drawn or moves: screens, widgets, text and models, the camera,
+	/// the rider's clip, wheels and body, with their state.</summary>
 	static void Show()
 	{
 		Console.WriteLine("[screen] " + Engine.Scene);
@@ -107,8 +110,8 @@ public static class Commands
 	{
 		switch (c)
 		{
-			case Text t: return "\"" + t.text + "\"";
-			case Slider s: return "value " + s.value.ToString("0.###", CultureInfo.InvariantCulture);
+			case Text t: return "\"" + t.text + "\" size " + t.fontSize;
+			case Slider s: return "value " + Format(s.value);
 			case Toggle t: return t.isOn ? "on" : "off";
 			case Button b: return b.interactable ? "enabled" : "disabled";
 			case Image i: return "colour " + i.color;
@@ -116,6 +119,12 @@ public static class Commands
 			case TextMesh m: return "\"" + m.text + "\" at " + c.transform.position;
 			case MeshRenderer r: return "texture " + Picture(r.material.mainTexture) + " at " + c.transform.position;
 			case AudioSource a: return "music " + (a.isPlaying && !a.mute ? "playing" : "muted");
+			case Camera: return "camera at " + c.transform.position + " looking along " + c.transform.rotation * new Vector3(0, 0, 1);
+			case Animation a:
+				var clip = a.Cast<AnimationState>().FirstOrDefault(s => a.IsPlaying(s.name));
+				return clip == null ? "no clip playing" : "clip " + clip.name + " at speed " + Format(clip.speed);
+			case WheelCollider w: return "motor torque " + Format(w.motorTorque) + ", brake torque " + Format(w.brakeTorque);
+			case Rigidbody r: return "force " + r.force + ", torque " + r.torque;
 			default: return null;
 		}
 	}

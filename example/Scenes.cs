@@ -121,8 +121,8 @@ public static class Scenes
 	static void Preview()
 	{
 		var preview = Make("Preview", null).AddComponent<PreviewScript>();
-		preview.rainPrefab = Make("Rain", null);
-		preview.snowPrefab = Make("Snow", null, "Untagged", false);
+		preview.rainPrefab = Model("Rain", null, Art("Rain"));
+		preview.snowPrefab = Model("Snow", null, Art("Snow"), "Untagged", false);
 	}
 
 	/// <summary>The rider prefab that mainController spawns: body, six wheels, particles, animation, neck.</summary>
@@ -135,7 +135,7 @@ public static class Scenes
 		var colliders = wheels.Select(w => w.AddComponent<WheelCollider>()).ToArray();
 		(car.frontL, car.frontR, car.backL, car.backR, car.centerF, car.centerB) = (colliders[0], colliders[1], colliders[2], colliders[3], colliders[4], colliders[5]);
 		(car.frontwheelL, car.frontwheelR, car.backwheelL, car.backwheelR, car.centerWheelF, car.centerWheelB) = (wheels[0], wheels[1], wheels[2], wheels[3], wheels[4], wheels[5]);
-		car.accParticles = Make("AccParticles", rider.transform, "Untagged", false);
+		car.accParticles = Model("AccParticles", rider.transform, Art("AccParticles"), "Untagged", false);
 		var animation = rider.AddComponent<Animation>();
 		var clips = new Dictionary<string, AnimationClip>();
 		foreach (var name in new[] { "Run", "Jump1", "Jump2", "Death", "Win", "Idle", "DeathIdle" })
@@ -151,13 +151,13 @@ public static class Scenes
 		return rider;
 	}
 
-	/// <summary>Collectible group N: six coins, a fuel can and the trigger EpN that moves the group on.</summary>
+	/// <summary>Collectible group N: six coins, a fuel can and the invisible trigger EpN that moves the group on.</summary>
 	static GameObject Group(int n)
 	{
 		var group = Make("Group" + n, null);
 		for (int i = 1; i <= 8; i++)
 		{
-			var item = i <= 6 ? Make("Coin" + n + "_" + i, group.transform, "coin") : i == 7 ? Make("Fuel" + n, group.transform, "diesal") : Make("Ep" + n, group.transform, "ep");
+			var item = i <= 6 ? Model("Coin" + n + "_" + i, group.transform, Art("Coin"), "coin") : i == 7 ? Model("Fuel" + n, group.transform, Art("Fuel"), "diesal") : Make("Ep" + n, group.transform, "ep");
 			item.AddComponent<Collider>();
 			if (i < 8)
 				item.AddComponent<coinScript>();
@@ -179,7 +179,7 @@ public static class Scenes
 		board.MyScoreText = Label("MyScore", table, "");
 		board.MyRankText = Label("MyRank", table, "");
 		board.MyProfileTexture = Ui("MyPhoto", table).AddComponent<RawImage>();
-		board.lbAlert = Label("LeaderboardAlert", canvas, "SIGN-IN FAILED").gameObject;
+		board.lbAlert = Label("LeaderboardAlert", canvas, "LEADERBOARD UNAVAILABLE").gameObject;
 		board.board2D = Ui("ReachedBanner", canvas, false);
 		board.BoardNameText = Label("ReachedName", board.board2D.transform, "");
 		board.BoardProfileTexture2D = Ui("ReachedPhoto", board.board2D.transform).AddComponent<RawImage>();
@@ -213,9 +213,9 @@ public static class Scenes
 	static Button[] Buttons(string name, int from, int count, Transform parent) =>
 		Enumerable.Range(from, count).Select(i => Ui(name + i, parent).AddComponent<Button>()).ToArray();
 
-	static GameObject Model(string name, Transform parent, Material material)
+	static GameObject Model(string name, Transform parent, Material material, string tag = "Untagged", bool active = true)
 	{
-		var go = Make(name, parent);
+		var go = Make(name, parent, tag, active);
 		go.AddComponent<MeshRenderer>().material = material;
 		return go;
 	}
@@ -230,4 +230,7 @@ public static class Scenes
 	static Texture Tex(string name) => new Texture { name = name, width = 1, height = 1 };
 
 	static Material Mat(string name, Texture texture) => new Material { name = name, mainTexture = texture };
+
+	/// <summary>A blank placeholder for a piece of art that has none here.</summary>
+	static Material Art(string name) => Mat(name, Tex(name));
 }

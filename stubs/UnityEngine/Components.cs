@@ -2,6 +2,7 @@
 // wheels keep what the scripts set, and the host sets grounding, wheel spin and trigger contacts.
 // Sound and rendering are not here either: a one-shot sound prints its clip's name.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -33,19 +34,22 @@ namespace UnityEngine
 	{
 		internal bool playing;
 
+		public string name { get; internal set; }
 		public float speed { get; set; } = 1;
 		public float normalizedTime { get; set; }
 	}
 
-	/// <summary>Clips by name. Play stops and rewinds the others; a clip that runs past either end
-	/// stops and rewinds.</summary>
-	public class Animation : Component
+	/// <summary>Clips by name, and their states for the host to list. Play stops and rewinds the
+	/// others; a clip that runs past either end stops and rewinds.</summary>
+	public class Animation : Component, IEnumerable
 	{
 		Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
 
 		public AnimationState this[string name] => states[name];
 
-		public void AddClip(AnimationClip clip, string newName) => states[newName] = new AnimationState();
+		public void AddClip(AnimationClip clip, string newName) => states[newName] = new AnimationState { name = newName };
+
+		public IEnumerator GetEnumerator() => states.Values.GetEnumerator();
 
 		public bool IsPlaying(string name) => states.TryGetValue(name, out var s) && s.playing;
 
@@ -65,7 +69,7 @@ namespace UnityEngine
 		internal override Component Copy()
 		{
 			var copy = (Animation)base.Copy();
-			copy.states = states.ToDictionary(p => p.Key, p => new AnimationState { speed = p.Value.speed });
+			copy.states = states.ToDictionary(p => p.Key, p => new AnimationState { name = p.Key, speed = p.Value.speed });
 			return copy;
 		}
 

@@ -28,7 +28,7 @@ public class RaceTests : Play
 		Assert.Equal(new Vector3(0, 2, 5), Get("Rider(Clone)").transform.position);
 		Assert.Equal(3000, carController.instance.backL.motorTorque);
 		Do("click MainController Button", "frames 1");
-		Assert.Equal(2, Engine.Objects.Count(g => g.name == "Rider(Clone)"));
+		Assert.Single(Engine.Objects, g => g.name == "Rider(Clone)");
 	}
 
 	[Fact]
@@ -61,6 +61,7 @@ public class RaceTests : Play
 		Assert.True(car.accParticles.activeSelf);
 		Do("click Controls accEvt false", "frames 1");
 		Assert.Equal(0, car.backL.motorTorque);
+		Assert.Equal(0, car.centerB.motorTorque);
 		Assert.Equal(800, car.frontR.brakeTorque);
 		Assert.False(car.accParticles.activeSelf);
 	}
@@ -180,7 +181,7 @@ public class RaceTests : Play
 		Race();
 		Ui.lifeSlider.value = 0.5f;
 		Do("frames 1");
-		Assert.Equal(new Color(174, 255, 0), Ui.lifeSliderClor.color);
+		Assert.Equal(new Color(174f / 255f, 1f, 0), Ui.lifeSliderClor.color);
 		Printed();
 		Ui.lifeSlider.value = 0.3f;
 		Do("frames 60");
@@ -267,8 +268,9 @@ public class RaceTests : Play
 		Race();
 		Do("hit Neck Curve", "frames 20");
 		Assert.False(GameAttribute.instance.isGameOver);
-		Do("hit Neck Ground", "frames 11");
+		Do("click Controls accEvt false", "hit Neck Ground", "frames 11");
 		Assert.True(Get("GameOverScreen").activeSelf);
+		Assert.Equal(1000000, carController.instance.backL.brakeTorque);
 		Assert.Equal("CYCLE FALLING", Ui.gameOverText[4].text);
 		Assert.Equal("500", Ui.gameOverText[3].text);
 	}

@@ -339,7 +339,7 @@ public class GameUiControll : MonoBehaviour {
 			}
 			else if(lifeSlider.value <= 0.6f)
 			{
-				lifeSliderClor.color = new Color(174,255,0);
+				lifeSliderClor.color = new Color(174f/255f,1f,0);
 			}
 			else
 			{

@@ -243,7 +243,7 @@ public class LeaderBoardControll : MonoBehaviour
             }
             // The leaderboard UI opens only after the report succeeds, so it already includes the
             // submitted best.
-            Social.ReportScore(bestScore, leaderboard, (bool success) => { if (success) { ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard); } else { lbAlert.active = true; } });
+            Social.ReportScore(bestScore, leaderboard, (bool success) => { if (success) { ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard); } else if (!(lbAlert == null)) { lbAlert.active = true; } });
         }
         else
         {
@@ -414,8 +414,9 @@ public class LeaderBoardControll : MonoBehaviour
 
     void BoardData(int index)
     {
-        // Only indexes 0 to 10 change the banner name; the photo request runs for any index.
-        if(index<=10)
+        // Only indexes 0 to 10 that have a name change the banner name; the photo request runs for
+        // any index.
+        if(index<=10 && index < uName.Count)
         {
             BoardNameText.text = "You Reached " + uName[index];
         }

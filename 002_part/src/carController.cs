@@ -2,10 +2,10 @@
  * Drives the vehicle with wheel-collider torques according to flags, and on each fixed step
  * publishes distance and background speed to GameAttribute. FixedUpdate runs the brake, accelerate
  * and jump routines while their flags hold, then pins the car to z 5 and moves the camera with it.
- * Releasing the mouse while not accelerating calls accDisable, which applies light drag. The
- * counter cnt is shared: accEnable uses it to time a start-up pitch, breakEnable uses it to switch
- * from braking to reversing, and both disable methods zero it. Trigger contacts add coins, refill
- * fuel and ask prefabManager for terrain groups.
+ * Releasing the mouse while not accelerating calls accDisable, which applies light drag until game
+ * over. The counter cnt is shared: accEnable uses it to time a start-up pitch, breakEnable uses it
+ * to switch from braking to reversing, and both disable methods zero it. Trigger contacts add coins,
+ * refill fuel and ask prefabManager for terrain groups.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -187,10 +187,10 @@ public class carController : MonoBehaviour {
         camera.transform.position = new Vector3(transform.position.x + 15, transform.position.y + 2.6f, camera.transform.position.z);
 
         // With no mouse button held and no accelerate flag, drive stops and a light brake acts as
-        // drag.
+        // drag, except after game over, where the full brake stays.
         if (!Input.GetMouseButton(0))
         {
-            if (!accPress)
+            if (!accPress && !GameAttribute.instance.isGameOver)
             {
                 accDisable();
             }
@@ -212,7 +212,7 @@ public class carController : MonoBehaviour {
         }
         else
         {
-            rg.AddRelativeForce(transform.up * 180000);
+            rg.AddRelativeForce(Vector3.up * 180000);
             if (jCnt == 2)
             {
                 SoundManager.instance.PlayingSound("jump");
@@ -363,6 +363,7 @@ public class carController : MonoBehaviour {
                 backR.motorTorque = 0;
                 frontL.motorTorque = 0;
                 frontR.motorTorque = 0;
+                centerB.motorTorque = 0;
 
                 mainController.instance.ScrollBgState(2);
 
@@ -456,8 +457,8 @@ public class carController : MonoBehaviour {
 
 
     /// <summary>
-    /// FixedUpdate calls this on every step without input; it also ends the start-up pitch and
-    /// zeroes cnt, so the next brake begins in the braking phase.
+    /// FixedUpdate calls this on every step without input until game over; it also ends the start-up
+    /// pitch and zeroes cnt, so the next brake begins in the braking phase.
     /// </summary>
     public void accDisable()
     {
@@ -470,6 +471,7 @@ public class carController : MonoBehaviour {
         backR.motorTorque = 0;
         frontL.motorTorque = 0;
         frontR.motorTorque = 0;
+        centerB.motorTorque = 0;
 
         mtr = 0;
         // 800 is light next to the 1000000 of a full brake, so the car slows gradually.
@@ -496,6 +498,7 @@ public class carController : MonoBehaviour {
         backR.motorTorque = 0;
         frontL.motorTorque = 0;
         frontR.motorTorque = 0;
+        centerB.motorTorque = 0;
 
         rev = 0;
         frontL.brakeTorque = 0;

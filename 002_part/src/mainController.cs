@@ -33,6 +33,7 @@ public class mainController : MonoBehaviour {
 	public Material heroMat,heroMat2;
 	public Texture[] HeroTex;
 	public Texture[] HeroTex2;
+	private GameObject car;
 	
 	public static mainController instance;
 
@@ -49,7 +50,7 @@ public class mainController : MonoBehaviour {
 
 	/// <summary>
 	/// Reapplies the car, theme, tire and terrain setup when Button is pressed. It does not reapply
-	/// the engine or rider textures, and initCar instantiates a new rider on every call.
+	/// the engine or rider textures, and initCar replaces the rider with a new one at the start.
 	/// </summary>
 	IEnumerator start()
 	{
@@ -120,9 +121,12 @@ public class mainController : MonoBehaviour {
 
 	private void initCar()
 	{
-		// The rider is always spawned from cars[0] at (0,2,5), turned 90 degrees about Y.
+		// The rider is always spawned from cars[0] at (0,2,5), turned 90 degrees about Y; the one
+		// spawned before, if any, is removed.
 		Quaternion carRot = Quaternion.Euler(0f,90f,0f);
-		Instantiate(cars[0],new Vector3(0,2,5),carRot);
+		if(car != null)
+			Destroy(car);
+		car = Instantiate(cars[0],new Vector3(0,2,5),carRot);
 	}
 	void Update()
 	{

@@ -697,7 +697,7 @@ public class prefabManager : MonoBehaviour {
 			posTempArr = new Vector3[]
 			{
 				new Vector3(785.4703f, -6.5f, 0),
-				new Vector3(800.2101f, -6.5f, 0),
+				new Vector3(790.2101f, -6.5f, 0),
 				new Vector3(795.2101f, -6.5f, 0),
 				new Vector3(800.2101f, -6.5f, 0),
 				new Vector3(805.2101f, -6.5f, 0),

@@ -1,8 +1,10 @@
+using UnityEngine;
+
 /// <summary>
 /// A component whose constructor and Main method both do nothing, so it adds no behaviour.
 /// </summary>
-[global::System.Serializable]
-public class ParticleHit : global::UnityEngine.MonoBehaviour {
+[System.Serializable]
+public class ParticleHit : MonoBehaviour {
     public ParticleHit() {
     }
     public virtual void Main() {

@@ -1,12 +1,14 @@
-[global::System.Serializable]
-public partial class PreviewScript : global::UnityEngine.MonoBehaviour {
+using UnityEngine;
+
+[System.Serializable]
+public partial class PreviewScript : MonoBehaviour {
     /// <summary>
     /// Rain starts active, so the first click shows snow.
     /// </summary>
     public PreviewScript() => rainActive = true;
     public virtual void Update() {
         // True only on the frame the left button goes down, so each click toggles once.
-        if (global::UnityEngine.Input.GetMouseButtonDown(0)) if (rainActive) {
+        if (Input.GetMouseButtonDown(0)) if (rainActive) {
             rainActive = false;
             rainPrefab.SetActive(false);
             snowActive = true;

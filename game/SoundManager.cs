@@ -18,7 +18,6 @@ public class SoundManager : MonoBehaviour {
 	public static SoundManager instance;
 	AudioSource bgmSound;
 	
-	[HideInInspector]
 	public void Start () {
 		instance = this;
 		

@@ -16,7 +16,6 @@ public class menusound : MonoBehaviour {
     }
     public List<SoundGroup> sound_List = new List<SoundGroup>();
 
-    [HideInInspector]
     public void Start()
     {
         instance = this;
@@ -51,7 +50,7 @@ public class menusound : MonoBehaviour {
     /// </summary>
     int FindSound(string _soundName)
     {
-        int i = 0; ;
+        int i = 0;
         for ( ;i < sound_List.Count;i++ )
         {
             if (sound_List[i].soundName == _soundName)

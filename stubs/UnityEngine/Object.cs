@@ -218,6 +218,6 @@ namespace UnityEngine
 
 	public class RectTransform : Transform { }
 
-	[AttributeUsage(AttributeTargets.All)]
+	[AttributeUsage(AttributeTargets.Field)]
 	public class HideInInspector : Attribute { }
 }

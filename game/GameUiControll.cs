@@ -148,8 +148,7 @@ public class GameUiControll : MonoBehaviour {
 		if(chrisDistTarget <= GameAttribute.instance.distance)
 		{
 			StartCoroutine(ChrismasTextShow());
-			int nextDist = (int)Random.Range(400,700);
-			chrisDistTarget = nextDist+(int)GameAttribute.instance.distance;
+			chrisDistTarget = Random.Range(400,700)+(int)GameAttribute.instance.distance;
 		}
 	}
 
@@ -331,7 +330,7 @@ public class GameUiControll : MonoBehaviour {
 			if(lifeSlider.value <= 0.3f)
 			{
 				lifeSliderClor.color = Color.red;
-				if(!fuelLowAlert.active && !(lifeSlider.value == 0))
+				if(!fuelLowAlert.active && lifeSlider.value != 0)
 				{
 					StartCoroutine("soundBettery");
 				}

@@ -103,7 +103,7 @@ public class LeaderBoardControll : MonoBehaviour
                 board[i].active = false;
             }
         }
-        if (!(lbAlert == null))
+        if (lbAlert != null)
         {
             lbAlert.active = false;
         }
@@ -198,7 +198,7 @@ public class LeaderBoardControll : MonoBehaviour
             else
             {
                 // On failure the alert flips, so a second failure while it is shown hides it.
-                if (!(lbAlert == null))
+                if (lbAlert != null)
                 {
                     if (lbAlert.active == false)
                     {
@@ -243,7 +243,7 @@ public class LeaderBoardControll : MonoBehaviour
             }
             // The leaderboard UI opens only after the report succeeds, so it already includes the
             // submitted best.
-            Social.ReportScore(bestScore, leaderboard, (bool success) => { if (success) { ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard); } else if (!(lbAlert == null)) { lbAlert.active = true; } });
+            Social.ReportScore(bestScore, leaderboard, (bool success) => { if (success) { ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard); } else if (lbAlert != null) { lbAlert.active = true; } });
         }
         else
         {
@@ -393,9 +393,8 @@ public class LeaderBoardControll : MonoBehaviour
         PlayGamesPlatform.Instance.LoadScores(leaderboard, LeaderboardStart.PlayerCentered, 100, LeaderboardCollection.Public, LeaderboardTimeSpan.AllTime,
             data =>
             {
-                LeaderboardScoreData d = data;
-                MyScoreText.text = "" + d.PlayerScore.value;
-                MyRankText.text = "" + d.PlayerScore.rank;
+                MyScoreText.text = "" + data.PlayerScore.value;
+                MyRankText.text = "" + data.PlayerScore.rank;
             });
         // Set at once, while the score and rank text fill in later from the callback.
         MyNameText.text = PlayGamesPlatform.Instance.GetUserDisplayName();
@@ -404,7 +403,7 @@ public class LeaderBoardControll : MonoBehaviour
         WWW www = new WWW(PlayGamesPlatform.Instance.GetUserImageUrl());
         yield return www;
         www.LoadImageIntoTexture(texture);
-        if (!(userProfileTexture == null))
+        if (userProfileTexture != null)
         {
             MyProfileTexture.texture = texture;
         }

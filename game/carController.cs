@@ -425,9 +425,9 @@ public class carController : MonoBehaviour {
             }
             else
             {
-                if (camaraView == 1)
+                if (camaraView == front)
                 {
-                    camaraView = 0;
+                    camaraView = back;
                 }
             }
 

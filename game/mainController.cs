@@ -26,7 +26,7 @@ public class mainController : MonoBehaviour {
 	
 	private Vector3 strip1, strip2;
 	private bool firstTimeIn = true;
-	private int Height = 600;
+	private int StripLength = 600;
 	private float TargetRight = -1000f;
 	private float TargetLeft = 133.6f;
 	public GameObject loadScreen;
@@ -148,7 +148,7 @@ public class mainController : MonoBehaviour {
 			{
 				if(terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x <= TargetRight)
 				{
-					strip1.x = terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x+Height;
+					strip1.x = terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x+StripLength;
 				}
 				else
 				{
@@ -156,7 +156,7 @@ public class mainController : MonoBehaviour {
 				}
 				if(terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x <= TargetRight)
 				{
-					strip2.x = terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x+Height;
+					strip2.x = terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x+StripLength;
 				}
 				else
 				{
@@ -167,7 +167,7 @@ public class mainController : MonoBehaviour {
 			{
 				if(terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x >= TargetLeft)
 				{
-					strip1.x = terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x-Height;
+					strip1.x = terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x-StripLength;
 				}
 				else
 				{
@@ -175,7 +175,7 @@ public class mainController : MonoBehaviour {
 				}
 				if(terrains[gameDb.getTheme()].transform.GetChild(1).transform.localPosition.x >= TargetLeft)
 				{
-					strip2.x = terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x-Height;
+					strip2.x = terrains[gameDb.getTheme()].transform.GetChild(0).transform.localPosition.x-StripLength;
 				}
 				else
 				{

@@ -465,10 +465,10 @@ public class menuUiControl : MonoBehaviour
 		// As with cars, the theme price is taken on every call.
 		gameDb.setTotalCoin(gameDb.getTotalCoin()-themeVal[cur]);
 	}
-	public void buyCoin(Button but,int num)
+	public void buyCoin(Button but,int price)
 	{
 		// A button is enabled when the price is at most the total, so an exact balance can buy.
-		if(num<=gameDb.getTotalCoin())
+		if(price<=gameDb.getTotalCoin())
 		{
 			but.interactable=true;
 		}
